@@ -821,7 +821,7 @@ namespace MegaTron
             try
             {
                 int retryCount = 0;
-                ResponseCode result = ResponseCode.UcControllerNotStarted;
+                ResponseCode result = ResponseCode.CriticalErrorCodeControllerNotStarted;
                 // Each pass either starts or adopts a controller and then tries to connect on the
                 // ports it listens on; the loop ends on success or after MAX_GRPC_RETRIES failed
                 // connects, so with 5 the client tries at most five times.
@@ -844,7 +844,7 @@ namespace MegaTron
                     
                     Log.LogInformation($"--- ResponseCode [{result}]");
 
-                    if (result != ResponseCode.UcSucceed)
+                    if (result != ResponseCode.Success)
                     {
                         ++retryCount;
                         AsyncHelpers.RunSync(() => System.Threading.Tasks.Task.Delay(10));
@@ -899,7 +899,7 @@ namespace MegaTron
                         ret = true;
                     }
                 }
-                while (result != ResponseCode.UcSucceed && retryCount < MAX_GRPC_RETRIES);
+                while (result != ResponseCode.Success && retryCount < MAX_GRPC_RETRIES);
             }
             catch (System.Exception ex)
             {
@@ -2108,7 +2108,7 @@ namespace MegaTron
 
                 // Every main-frame load resends status and configuration because a reload loses
                 // the page state.
-                _browser.CallVuejsFunction(new { method = "info", message = "connection with grpc server successful", code = ResponseCode.UcSucceed, status = ResponseCode.UcSucceed.ToString().ToUpper() });
+                _browser.CallVuejsFunction(new { method = "info", message = "connection with grpc server successful", code = ResponseCode.Success, status = ResponseCode.Success.ToString().ToUpper() });
                 _browser.CallVuejsFunction(new
                 {
                     method = "config",
@@ -2310,16 +2310,16 @@ namespace MegaTron
                 case GrpcClientEventType.StopGame:
                     message = "triggered stopGame";
                     break;
-                case GrpcClientEventType.StartStreamedWindowedStats:
+                case GrpcClientEventType.StartStreamWindowedStats:
                     message = "Streamed windowed stats starting asynchronously";
                     break;
-                case GrpcClientEventType.StopStreamedWindowedStats:
+                case GrpcClientEventType.StopStreamWindowedStats:
                     message = "Streamed windowed stats sopped";
                     break;
-                case GrpcClientEventType.GetWindowedStats:
+                case GrpcClientEventType.HistoricalWindowedStats:
                     message = "Historical windowed stats";
                     break;
-                case GrpcClientEventType.GetNotifications:
+                case GrpcClientEventType.Notification:
                     message = "incoming GetNotifications";
                     break;
                 case GrpcClientEventType.LoadInstalledGames:
@@ -2331,20 +2331,20 @@ namespace MegaTron
                 case GrpcClientEventType.SortByPing:
                     message = "Sort by ping";
                     break;
-                case GrpcClientEventType.TraceRoute:
+                case GrpcClientEventType.Traceroute:
                     message = "Traceroute";
                     break;
                 case GrpcClientEventType.GameSessionCounters:
                     message = "Game session counters";
                     break;
-                case GrpcClientEventType.AutoStart:
+                case GrpcClientEventType.SetAppAutoStart:
                     message = "AutoStart";
                     break;
-                case GrpcClientEventType.AutoHook:
+                case GrpcClientEventType.SetAppDefaultAutoHookConfig:
                     message = "AutoHook";
                     break;
             }
-            if(args.EvenType == GrpcClientEventType.Heartbeat)
+            if(args.EvenType == GrpcClientEventType.GetHeartBeat)
             {
                 _browser.CallVuejsFunction(new { method = "heartbeat", message = "incoment heartbeat", code = args.ResponseCode, status = args.ResponseCode.ToString().ToUpper() });
             }
@@ -2716,7 +2716,7 @@ namespace MegaTron
             if (_browser?.IsBrowserInitialized ?? false)
             {
                 var respCode = result.StatusCode == System.Net.HttpStatusCode.OK ?
-                    ResponseCode.UcSucceed : ResponseCode.UcSupportLogSendError;
+                    ResponseCode.Success : ResponseCode.ErrorUploadLog;
 
                 _browser.CallVuejsFunction(new { method = "logsent", code = respCode, status = respCode.ToString().ToUpper() });
             }

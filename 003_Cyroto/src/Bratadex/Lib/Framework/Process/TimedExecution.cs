@@ -245,10 +245,11 @@ namespace Bratadex.Lib.Framework.Process
                     methodContext.ReturnValue = methodContext.MethodWithParameterAndReturn(methodContext.Parameter);
                 }
             }
-            catch (Exception Ex)
+            catch (Exception Ex) when (!(Ex is ThreadAbortException))
             {
                 // Exceptions are caught so they are not lost on a background thread, and
-                // ReturnValue is cleared so a partial result is not returned.
+                // ReturnValue is cleared so a partial result is not returned. The abort that ends
+                // a timed-out method is not one of them: Execute then reports the timeout.
                 methodContext.Exception = Ex;
                 methodContext.ReturnValue = null;
             }

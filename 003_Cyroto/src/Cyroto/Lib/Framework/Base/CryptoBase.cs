@@ -139,7 +139,8 @@ namespace Cyroto.Lib.Framework.Base
                     {
                         using (var sr = new StreamReader(crypto))
                         {
-                            rtn = sr.ReadToEnd();
+                            // PaddingMode.Zeros filled the last block with zero bytes.
+                            rtn = sr.ReadToEnd().TrimEnd('\0');
                         }
                     }
                 }

@@ -1,0 +1,60 @@
+namespace Cyroto.Lib.GrpcService.Enumeration
+{
+    /// <summary>
+    /// Tags every event and response of the client, so listeners of the shared events can tell
+    /// the calls apart.
+    /// </summary>
+    public enum GrpcClientEventType
+    {
+        Notification,
+        SendToken,
+        Token,
+        NewToken,
+        Logout,
+        SetAccountType,
+        LaunchGame,
+        GameLaunched,
+        StopGame,
+        GameStopped,
+        GameSession,
+        GameSessionCounters,
+        ResetCachePath,
+        StartStreamWindowedStats,
+        StopStreamWindowedStats,
+        HistoricalWindowedStats,
+        WindowedStats,
+        SetStatsOnlyMode,
+        LoadInstalledGames,
+        InstalledGames,
+        StreamUpdateInstalledGames,
+        UpdateInstalledGame,
+        InstalledGameProgress,
+        GameSearchResult,
+        CancelSearchGame,
+        SetAppAutoStart,
+        SetAppDefaultAutoHookConfig,
+        SortByPing,
+        ProxyLatency,
+        Traceroute,
+        SetProxyPort,
+        SetDSCP,
+        GetDSCP,
+        GetLocalSettings,
+        SetLocalSettings,
+        SetLanguage,
+        ToggleAllAutoHook,
+        ToggleAutoDisconnect,
+        ToggleExcludeVPNTraffic,
+        ServerNotice,
+        Update,
+        StreamUpdateProgress,
+        CancelUpdate,
+        UploadLogFile,
+        GetHeartBeat,
+        MainConnectionData,
+        ControllerError,
+        ControllerEvent,
+        PingProgress,
+        ShowDeveloperTools
+    }
+}
