@@ -742,7 +742,7 @@ namespace Cyroto.Lib.GrpcService.Client {
                 FireInfoEvent(Enumeration.GrpcClientEventType.StartStreamWindowedStats, ResponseCode.MegatronErrorCodeStreamWindowsStatsIsRunning);
             }
             else if (string.IsNullOrEmpty(_deviceID)) {
-                FireInfoEvent(Enumeration.GrpcClientEventType.StartStreamWindowedStats, ResponseCode.MegatronErrorCodeStreamLatestWindowsStatsDeviceIdIsEmpty);
+                FireInfoEvent(Enumeration.GrpcClientEventType.StartStreamWindowedStats, ResponseCode.MegatronErrorCodeStreamWindowsStatsDeviceIdIsEmpty);
             }
             else if (string.IsNullOrEmpty(_gameSessionID)) {
                 FireInfoEvent(Enumeration.GrpcClientEventType.StartStreamWindowedStats, ResponseCode.MegatronErrorCodeStreamWindowsStatsGameSessionIdIsEmpty);

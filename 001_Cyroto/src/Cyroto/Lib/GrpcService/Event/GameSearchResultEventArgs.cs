@@ -12,7 +12,7 @@ namespace Cyroto.Lib.GrpcService.Event
     {
         public IReadOnlyCollection<GameSearchResult> SearchResult { get; set; }
         public GameSearchResultEventArgs(IEnumerable<GameSearchResult> searchResult)
-            : base(GrpcClientEventType.ProxyLatency)
+            : base(GrpcClientEventType.GameSearchResult)
         {
             // The input is copied, so later changes to the source are not seen. A null
             // searchResult throws ArgumentNullException.

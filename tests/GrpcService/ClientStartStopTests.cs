@@ -1,0 +1,43 @@
+using System.Diagnostics;
+using System.IO;
+using Controllergrpc;
+using Xunit;
+
+namespace MegaTron.Tests.GrpcService
+{
+    public class ClientStartStopTests
+    {
+        [Fact]
+        public void StartReachesTheControllerOnAConfiguredPortAndStopEndsIt()
+        {
+            int port = ClientWithoutServerTests.FreePort();
+            // MegaTron's verbose mode passes -l=3, which Init reports back as the log level.
+            using (Process gpnc = GpncProcess.Start(port, "-l=3"))
+            {
+                try
+                {
+                    // Nothing listens on the first configured port; Start goes on to the next.
+                    var client = ClientWithoutServerTests.NewClient(ClientWithoutServerTests.FreePort(), port);
+                    (ResponseCode code, LocalSettings settings) = client.Start(new int[0]);
+
+                    Assert.Equal(ResponseCode.Success, code);
+                    Assert.NotNull(settings);
+                    Assert.False(string.IsNullOrEmpty(client.GetDeviceID()));
+                    Assert.False(string.IsNullOrEmpty(client.GetVersion()));
+                    Assert.Equal(3, client.GetLogLevel());
+                    Assert.True(Directory.Exists(client.GetLogFileDir()));
+
+                    client.Stop();
+                    Assert.True(gpnc.WaitForExit(10000), "ExitApp did not end the controller");
+                }
+                finally
+                {
+                    if (!gpnc.HasExited)
+                    {
+                        gpnc.Kill();
+                    }
+                }
+            }
+        }
+    }
+}
