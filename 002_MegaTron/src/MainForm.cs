@@ -1314,8 +1314,8 @@ namespace MegaTron
 
         /// <summary>
         /// Accepts a custom-protocol address only when scheme, host and target are configured, the
-        /// scheme and host match, and the text contains one of the valid paths; its scheme and host
-        /// are then replaced by the target, keeping path and query.
+        /// scheme and host match, and the text contains one of the valid paths; its scheme, host and
+        /// port are then replaced by the target's, keeping path and query.
         /// </summary>
         private string ProcessUrl(string urlString)
         {
@@ -1339,6 +1339,7 @@ namespace MegaTron
                 UriBuilder targetUrl = new UriBuilder(UIConfig.CustomUrlProtocol.TargetSchemeAndHost);
                 uriBuilder.Scheme = targetUrl.Scheme;
                 uriBuilder.Host = targetUrl.Host;
+                uriBuilder.Port = targetUrl.Port;
 
                 return uriBuilder.ToString();
             }

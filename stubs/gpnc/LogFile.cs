@@ -32,8 +32,16 @@ namespace Gpnc
             string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff ") + string.Format(format, args);
             lock (_lock)
             {
-                Console.WriteLine(line);
                 _file?.WriteLine(line);
+                try
+                {
+                    Console.WriteLine(line);
+                }
+                catch (IOException)
+                {
+                    // The program that started it and read its output has gone (a restart adopts
+                    // a running controller); the log file goes on.
+                }
             }
         }
 
