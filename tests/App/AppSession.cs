@@ -293,6 +293,10 @@ namespace MegaTron.Tests.App
                 {
                     StopWeb();
                 }
+                if (Directory.Exists(WebFolder))
+                {
+                    Directory.Delete(WebFolder, true);
+                }
             }
         }
     }

@@ -16,6 +16,8 @@ namespace MegaTron.Tests.App
     internal sealed class AppProcess : IDisposable
     {
         private readonly List<string> _output = new List<string>();
+        // Held so that the web stand-in's output stays open while the test runs.
+        private readonly Process _web;
         private readonly Process _first;
         private int _mark;
 
@@ -38,10 +40,10 @@ namespace MegaTron.Tests.App
             LocalAppData = Path.Combine(Folder, "LocalAppData");
             LogFolder = Path.Combine(Path.GetTempPath(), name);
 
-            Process web = Process.Start(new ProcessStartInfo(Path.Combine(AppSession.BaseDir, "web.exe"), "--port=" + webPort + " --folder=" + Path.Combine(Folder, "web")) { UseShellExecute = false, RedirectStandardOutput = true });
-            web.StandardOutput.ReadLine();
+            _web = Process.Start(new ProcessStartInfo(Path.Combine(AppSession.BaseDir, "web.exe"), "--port=" + webPort + " --folder=" + Path.Combine(Folder, "web")) { UseShellExecute = false, RedirectStandardOutput = true });
+            _web.StandardOutput.ReadLine();
 
-            var start = new ProcessStartInfo("mono", Path.Combine(Folder, "MegaTron.exe")) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            var start = new ProcessStartInfo("mono", Path.Combine(Folder, "MegaTron.exe")) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             start.EnvironmentVariables["LocalAppData"] = LocalAppData;
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             _first = Process.Start(start);
@@ -52,7 +54,9 @@ namespace MegaTron.Tests.App
                     _output.Add(e.Data ?? "");
                 }
             };
+            _first.ErrorDataReceived += (s, e) => { lock (_output) { _output.Add("ERR " + e.Data); } };
             _first.BeginOutputReadLine();
+            _first.BeginErrorReadLine();
         }
 
         private static void Run(string file, string arguments)
