@@ -31,9 +31,9 @@ namespace MegaTron
         public static Form SplashScreen { get; private set; }
 
         /// <summary>
-        /// Arguments: --verbose (debug logging, and the controller's verbose log level), and a
-        /// custom-protocol address to open. A second instance hands its address to the first and
-        /// ends.
+        /// Arguments: --verbose (debug logging, and the controller's verbose log level for a
+        /// controller started after the window is made), and a custom-protocol address to open. A
+        /// second instance hands its address to the first and ends.
         /// </summary>
         [STAThread]
         private static void Main(string[] args)

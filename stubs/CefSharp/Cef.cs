@@ -1,5 +1,4 @@
 // Stand-in for CefSharp: Cef, its settings and the small types around them.
-using System;
 using System.Collections.Generic;
 using System.IO;
 
@@ -7,7 +6,6 @@ namespace CefSharp
 {
     public static class Cef
     {
-        private static readonly object logLock = new object();
         private static bool initialized;
 
         public static bool? IsInitialized
@@ -31,25 +29,6 @@ namespace CefSharp
         public static void Shutdown()
         {
             initialized = false;
-        }
-
-        // Appends a line to the settings' LogFile unless logging is disabled.
-        internal static void Log(string message)
-        {
-            CefSettings settings = Settings;
-            if (settings == null || settings.LogSeverity == LogSeverity.Disable || string.IsNullOrEmpty(settings.LogFile))
-            {
-                return;
-            }
-            lock (logLock)
-            {
-                string folder = Path.GetDirectoryName(settings.LogFile);
-                if (!string.IsNullOrEmpty(folder))
-                {
-                    Directory.CreateDirectory(folder);
-                }
-                File.AppendAllText(settings.LogFile, "[" + DateTime.Now.ToString("MMdd/HHmmss.fff") + ":INFO:browser] " + message + Environment.NewLine);
-            }
         }
     }
 
@@ -81,11 +60,6 @@ namespace CefSharp
 
     public enum LogSeverity
     {
-        Default,
-        Verbose,
-        Info,
-        Warning,
-        Error,
         Disable
     }
 
@@ -110,7 +84,6 @@ namespace CefSharp
 
     public enum CefErrorCode
     {
-        None = 0,
         Failed = -2,
         Aborted = -3,
         TimedOut = -7,

@@ -41,15 +41,12 @@ namespace CefSharp
 
     public class FrameLoadEndEventArgs : EventArgs
     {
-        public FrameLoadEndEventArgs(IFrame frame, int httpStatusCode)
+        public FrameLoadEndEventArgs(IFrame frame)
         {
             Frame = frame;
-            HttpStatusCode = httpStatusCode;
         }
 
         public IFrame Frame { get; }
-
-        public int HttpStatusCode { get; }
     }
 
     public interface ICookieManager

@@ -1,19 +1,24 @@
-// Stand-in for Telerik's ThemeResolutionService: keeps the loaded theme names and the current one; no theme is read or applied.
-using System.Collections.Generic;
+// Stand-in for Telerik's ThemeResolutionService: a theme package must be a resource of the assembly
+// that loads it; no theme is applied.
+using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Telerik.WinControls
 {
     public static class ThemeResolutionService
     {
-        private static readonly List<string> LoadedNames = new List<string>();
-
         public static string ApplicationThemeName { get; set; }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LoadPackageResource(string name)
         {
-            if (!LoadedNames.Contains(name))
+            using (Stream package = Assembly.GetCallingAssembly().GetManifestResourceStream(name))
             {
-                LoadedNames.Add(name);
+                if (package == null)
+                {
+                    throw new FileNotFoundException("The theme package " + name + " is not a resource of the calling assembly.", name);
+                }
             }
         }
     }

@@ -11,7 +11,6 @@
 // ignored. It runs until ExitApp is called or the process is ended.
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using Controllergrpc;
 using Grpc.Core;
 using Grpc.Core.Interceptors;
@@ -20,19 +19,8 @@ namespace Gpnc
 {
     internal static class Program
     {
-        private const int PR_SET_NAME = 15;
-
-        [DllImport("libc")]
-        private static extern int prctl(int option, string name, IntPtr arg3, IntPtr arg4, IntPtr arg5);
-
         private static void Main(string[] args)
         {
-            // Under Mono the process would be named after the runtime; MegaTron finds its
-            // controller by the process name gpnc, as on Windows.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-            {
-                prctl(PR_SET_NAME, "gpnc", IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
-            }
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             var config = Config.Load(Path.Combine(folder, "gpnc.json"), Path.Combine(folder, "gpnc.data.json"));
             foreach (string arg in args)

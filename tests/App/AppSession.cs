@@ -245,9 +245,23 @@ namespace MegaTron.Tests.App
             }
         }
 
-        public static Process[] Controllers()
+        /// <summary>
+        /// The controllers started for this session, by the program or by the test: those given
+        /// its port.
+        /// </summary>
+        public Process[] Controllers()
         {
-            return Process.GetProcessesByName("gpnc");
+            return Process.GetProcessesByName("gpnc").Where(p =>
+            {
+                try
+                {
+                    return File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("--port=" + GrpcPort + "\0");
+                }
+                catch (IOException)
+                {
+                    return false;
+                }
+            }).ToArray();
         }
 
         public static bool Until(Func<bool> condition, int seconds = 40)

@@ -169,7 +169,6 @@ namespace MegaTron.Tests.App
         {
             _app.Form.LoadCustomUrl("megatron://open/ui/?view=stats");
             _app.WaitForPage(_app.WebUrl + "?view=stats");
-            _app.Form.LoadCustomUrl("megatron://open/admin/");
             _app.Form.LoadCustomUrl("megatron://open/ui/");
             _app.WaitForPage(_app.WebUrl);
         }

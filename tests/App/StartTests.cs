@@ -24,7 +24,7 @@ namespace MegaTron.Tests.App
             using (var session = AppSession.Start())
             {
                 session.Ready();
-                Assert.Single(AppSession.Controllers());
+                Assert.Single(session.Controllers());
                 Page.WaitFor("\"method\":\"info\"", "connection with grpc server successful", "\"status\":\"SUCCESS\"");
                 Page.WaitFor("\"method\":\"config\"", "\"deviceId\":\"7d3f5a2e-4c1b-4e8a-9f60-2b8c1d0e5a47\"", "\"SupportLogUrl\":\"http://127.0.0.1:" + session.WebPort + "/support\"");
                 // The notification stream is open: its first message reaches the page.
@@ -39,7 +39,7 @@ namespace MegaTron.Tests.App
             using (var session = AppSession.Start(beforeStart: s => gpnc = GpncProcess.Start(s.GrpcPort)))
             {
                 session.Ready();
-                Assert.Equal(gpnc.Id, AppSession.Controllers().Single().Id);
+                Assert.Equal(gpnc.Id, session.Controllers().Single().Id);
             }
         }
 
@@ -60,10 +60,10 @@ namespace MegaTron.Tests.App
             using (var session = AppSession.Start(webUp: false))
             {
                 Assert.True(AppSession.Until(() => session.PageUrl.Contains("Waiting%20for%20the%20network")), session.PageUrl);
-                Assert.Empty(AppSession.Controllers());
+                Assert.Empty(session.Controllers());
                 session.StartWeb();
                 session.Ready();
-                Assert.Single(AppSession.Controllers());
+                Assert.Single(session.Controllers());
 
                 session.StopWeb();
                 Assert.True(AppSession.Until(() => session.PageUrl.Contains("Waiting%20for%20the%20network")), session.PageUrl);

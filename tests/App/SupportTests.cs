@@ -51,7 +51,7 @@ namespace MegaTron.Tests.App
         {
             using (var session = AppSession.Start().Ready())
             {
-                var gpnc = AppSession.Controllers().Single();
+                var gpnc = session.Controllers().Single();
                 Page.Type("supportService.exit()");
                 Assert.True(AppSession.Until(() => gpnc.HasExited && session.Form.IsDisposed, 20));
             }
@@ -63,7 +63,7 @@ namespace MegaTron.Tests.App
             File.Delete(Requests);
             using (var session = AppSession.Start().Ready())
             {
-                var gpnc = AppSession.Controllers().Single();
+                var gpnc = session.Controllers().Single();
                 Page.Type("supportService.cleanExit()");
                 Assert.True(AppSession.Until(() => gpnc.HasExited && session.Form.IsDisposed, 20));
                 Assert.Equal(new[] { "cleancef", "cleangpnc" }, File.ReadAllLines(Requests));

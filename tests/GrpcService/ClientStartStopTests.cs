@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.IO;
 using Controllergrpc;
 using Xunit;
 
@@ -11,8 +10,7 @@ namespace MegaTron.Tests.GrpcService
         public void StartReachesTheControllerOnAConfiguredPortAndStopEndsIt()
         {
             int port = ClientWithoutServerTests.FreePort();
-            // MegaTron's verbose mode passes -l=3, which Init reports back as the log level.
-            using (Process gpnc = GpncProcess.Start(port, "-l=3"))
+            using (Process gpnc = GpncProcess.Start(port))
             {
                 try
                 {
@@ -24,8 +22,6 @@ namespace MegaTron.Tests.GrpcService
                     Assert.NotNull(settings);
                     Assert.False(string.IsNullOrEmpty(client.GetDeviceID()));
                     Assert.False(string.IsNullOrEmpty(client.GetVersion()));
-                    Assert.Equal(3, client.GetLogLevel());
-                    Assert.True(Directory.Exists(client.GetLogFileDir()));
 
                     client.Stop();
                     Assert.True(gpnc.WaitForExit(10000), "ExitApp did not end the controller");

@@ -18,11 +18,11 @@ namespace MegaTron.Tests.GrpcService
     /// </summary>
     internal static class GpncProcess
     {
-        public static Process Start(int port, string arguments = "")
+        public static Process Start(int port)
         {
             var gpnc = new Process
             {
-                StartInfo = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(typeof(GpncProcess).Assembly.Location), "gpnc.exe"), "--port=" + port + " " + arguments)
+                StartInfo = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(typeof(GpncProcess).Assembly.Location), "gpnc.exe"), "--port=" + port)
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
@@ -83,11 +83,11 @@ namespace MegaTron.Tests.GrpcService
 
         /// <summary>
         /// The first <paramref name="count"/> events of type T that match, in the order they came,
-        /// waiting up to ten seconds for them.
+        /// waiting up to <paramref name="seconds"/> for them.
         /// </summary>
-        public List<T> All<T>(int count, Func<T, bool> match = null) where T : EventArgs
+        public List<T> All<T>(int count, Func<T, bool> match = null, int seconds = 10) where T : EventArgs
         {
-            DateTime deadline = DateTime.UtcNow.AddSeconds(10);
+            DateTime deadline = DateTime.UtcNow.AddSeconds(seconds);
             lock (_events)
             {
                 while (true)

@@ -52,11 +52,6 @@ namespace MegaTron.configuration
                 $"SupportLogUrl [{GuiConfig.SupportLogUrl}]",
             };
         }
-
-        public override string ToString()
-        {
-            return string.Join(",", ToLog());
-        }
     }
 
     /// <summary>

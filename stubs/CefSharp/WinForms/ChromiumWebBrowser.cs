@@ -79,14 +79,7 @@ namespace CefSharp.WinForms
 
         public void LoadHtml(string html, bool base64Encode)
         {
-            if (base64Encode)
-            {
-                Load("data:text/html;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes(html)));
-            }
-            else
-            {
-                Load("data:text/html," + Escape(html));
-            }
+            Load("data:text/html," + Escape(html));
         }
 
         public void RegisterResourceHandler(string url, Stream stream, string mimeType)
@@ -116,7 +109,6 @@ namespace CefSharp.WinForms
 
         public void ShowDevTools()
         {
-            Cef.Log("ShowDevTools");
             Console.WriteLine("DevTools shown for " + mainFrame.Url);
         }
 
@@ -227,30 +219,22 @@ namespace CefSharp.WinForms
             currentAddress = url;
             if (url == "chrome://crash")
             {
-                Cef.Log("Load " + url + ": render process crashed");
                 RequestHandler?.OnRenderProcessTerminated(this, CefTerminationStatus.ProcessCrashed, CrashExitCode, "The render process crashed (" + url + ")");
                 return false;
             }
-            int status = 200;
-            byte[] content = new byte[0];
-            byte[] registered;
             try
             {
-                if (resources.TryGetValue(url, out registered))
+                if (resources.ContainsKey(url))
                 {
-                    content = registered;
+                    // A registered resource loads as it is.
                 }
                 else if (url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
                 {
-                    status = Get(url, out content);
+                    Get(url);
                 }
                 else if (url.StartsWith("data:", StringComparison.OrdinalIgnoreCase))
                 {
-                    content = DecodeData(url);
-                }
-                else if (url.StartsWith("file:", StringComparison.OrdinalIgnoreCase))
-                {
-                    content = File.ReadAllBytes(new Uri(url).LocalPath);
+                    DecodeData(url);
                 }
             }
             catch (WebException ex)
@@ -275,32 +259,25 @@ namespace CefSharp.WinForms
             {
                 return Fail(url, CefErrorCode.InvalidUrl, "ERR_INVALID_URL");
             }
-            catch (IOException ex) when (ex is FileNotFoundException || ex is DirectoryNotFoundException)
-            {
-                return Fail(url, CefErrorCode.Failed, "ERR_FILE_NOT_FOUND");
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            catch (IOException)
             {
                 return Fail(url, CefErrorCode.Failed, "ERR_FAILED");
             }
-            Cef.Log("Load " + url + ": " + status + ", " + content.Length + " bytes");
             Frame frame = new Frame(url);
             mainFrame = frame;
-            FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(frame, status));
+            FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(frame));
             return true;
         }
 
         private bool Fail(string url, CefErrorCode code, string text)
         {
-            Cef.Log("Load " + url + ": " + text);
             LoadError?.Invoke(this, new LoadErrorEventArgs(mainFrame, code, text, url));
             return false;
         }
 
-        // GETs the address; any HTTP answer counts and its status code is returned.
-        private static int Get(string url, out byte[] content)
+        // GETs the address and reads the answer; any HTTP answer counts as loaded.
+        private static void Get(string url)
         {
-            content = new byte[0];
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Timeout = 10000;
             request.ReadWriteTimeout = 10000;
@@ -311,21 +288,15 @@ namespace CefSharp.WinForms
             }
             try
             {
-                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (WebResponse response = request.GetResponse())
                 using (Stream body = response.GetResponseStream())
-                using (MemoryStream read = new MemoryStream())
                 {
-                    body.CopyTo(read);
-                    content = read.ToArray();
-                    return (int)response.StatusCode;
+                    body.CopyTo(Stream.Null);
                 }
             }
             catch (WebException ex) when (ex.Response is HttpWebResponse)
             {
-                using (HttpWebResponse response = (HttpWebResponse)ex.Response)
-                {
-                    return (int)response.StatusCode;
-                }
+                ex.Response.Dispose();
             }
         }
 
