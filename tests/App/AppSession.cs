@@ -251,17 +251,22 @@ namespace MegaTron.Tests.App
         /// </summary>
         public Process[] Controllers()
         {
-            return Process.GetProcessesByName("gpnc").Where(p =>
+            return Process.GetProcessesByName("gpnc").Where(p => CommandLine(p.Id).Contains("--port=" + GrpcPort + "\0")).ToArray();
+        }
+
+        /// <summary>
+        /// A process's arguments, each ended by a NUL, or nothing once it has ended.
+        /// </summary>
+        public static string CommandLine(int pid)
+        {
+            try
             {
-                try
-                {
-                    return File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("--port=" + GrpcPort + "\0");
-                }
-                catch (IOException)
-                {
-                    return false;
-                }
-            }).ToArray();
+                return File.ReadAllText("/proc/" + pid + "/cmdline");
+            }
+            catch (IOException)
+            {
+                return "";
+            }
         }
 
         public static bool Until(Func<bool> condition, int seconds = 40)

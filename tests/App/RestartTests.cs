@@ -69,20 +69,13 @@ namespace MegaTron.Tests.App
         /// </summary>
         public int[] Processes(string program)
         {
-            return Directory.GetDirectories("/proc").Select(d => Path.GetFileName(d)).Where(p => p.All(char.IsDigit))
+            return Directory.GetDirectories("/proc").Select(d => Path.GetFileName(d)).Where(p => p.All(char.IsDigit)).Select(int.Parse)
                 .Where(p =>
                 {
-                    try
-                    {
-                        string cmdline = File.ReadAllText("/proc/" + p + "/cmdline");
-                        return cmdline.Contains(Folder) && cmdline.Contains(program);
-                    }
-                    catch (IOException)
-                    {
-                        return false;
-                    }
+                    string cmdline = AppSession.CommandLine(p);
+                    return cmdline.Contains(Folder) && cmdline.Contains(program);
                 })
-                .Select(int.Parse).ToArray();
+                .ToArray();
         }
 
         public void Type(string line)

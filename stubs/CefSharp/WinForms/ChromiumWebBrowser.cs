@@ -17,7 +17,7 @@ namespace CefSharp.WinForms
         private const int CrashExitCode = -1073741819;
 
         private readonly BlockingCollection<string> loads = new BlockingCollection<string>();
-        private readonly ConcurrentDictionary<string, byte[]> resources = new ConcurrentDictionary<string, byte[]>();
+        private readonly ConcurrentDictionary<string, Stream> resources = new ConcurrentDictionary<string, Stream>();
         private readonly ManualResetEvent pageReady = new ManualResetEvent(false);
         private readonly object loadLock = new object();
         private readonly Browser browser;
@@ -84,16 +84,12 @@ namespace CefSharp.WinForms
 
         public void RegisterResourceHandler(string url, Stream stream, string mimeType)
         {
-            using (MemoryStream content = new MemoryStream())
-            {
-                stream.CopyTo(content);
-                resources[url] = content.ToArray();
-            }
+            resources[url] = stream;
         }
 
         public void UnRegisterResourceHandler(string url)
         {
-            byte[] removed;
+            Stream removed;
             resources.TryRemove(url, out removed);
         }
 
