@@ -84,7 +84,7 @@ namespace MegaTron
 
         private ILogger Log;
         private MegaTronConfiguration Config;
-        private UIConfiguration UIConfig;
+        private UIConfiguration UIConfig = new UIConfiguration();
         private IGrpcClientService ClientService;
         private ICrashService CrashService;
         private ISupportService SupportService;
@@ -490,9 +490,9 @@ namespace MegaTron
             {
             }
 
-            // Cef.Initialize may be called only once per process; a second form or a null
-            // IsInitialized skips it.
-            if (Cef.IsInitialized.HasValue && !Cef.IsInitialized.Value)
+            // Cef.Initialize may be called only once per process: IsInitialized is null until
+            // then, and a second form skips it.
+            if (!Cef.IsInitialized.HasValue)
 
                 Cef.Initialize(settings);
 
@@ -659,11 +659,11 @@ namespace MegaTron
         #region GPNC
 
         /// <summary>
-        /// Substring match, so any process whose name contains "gpnc" counts as running.
+        /// A process named "gpnc" counts as running, the one LoadRunningController adopts.
         /// </summary>
         private bool IsGnpcRunning()
         {
-            return Process.GetProcesses().Any(p => p.ProcessName.Contains("gpnc"));
+            return Process.GetProcessesByName("gpnc").Any();
         }
 
         /// <summary>
@@ -727,11 +727,10 @@ namespace MegaTron
                     {
                         using (StreamReader errStream = proc.StandardError)
                         {
-                            // Both redirected streams are read to the end before ExitCode is read;
-                            // reading ExitCode of a process that has not exited throws, and that
-                            // exception lands in the catch below and returns whatever ports were
-                            // collected.
+                            // Both redirected streams are read to the end, and netstat has exited,
+                            // before ExitCode is read.
                             string result = outStream.ReadToEnd() + errStream.ReadToEnd();
+                            proc.WaitForExit();
 
                             string exitCode;
                             exitCode = proc.ExitCode.ToString();
@@ -756,13 +755,14 @@ namespace MegaTron
                                     if (rows[1].Equals("UDP") || rows[1].Equals("TCP"))
                                     {
                                         string localIp = Regex.Replace(rows[2], @"\[(.*?)\]", "1.1.1.1");
-                                        if (rows[1] == "TCP")
+                                        if (rows[1] == "TCP" && rows[3].EndsWith(":0"))
                                         {
                                            // Netstat rows split on whitespace start with an empty
                                            // field from the leading indent, so index 1 is the
-                                           // protocol, 2 the local address and 5 the owning PID;
-                                           // only TCP rows carry a PID in that column, which is
-                                           // why UDP rows are matched but never parsed further.
+                                           // protocol, 2 the local address, 3 the remote one and
+                                           // 5 the owning PID; only TCP rows carry a PID in that
+                                           // column, which is why UDP rows are matched but never
+                                           // parsed further. A listening row has no remote port.
                                            int tempPid = Convert.ToInt32(rows[5]);
 
                                             // controller PID has found
@@ -1047,17 +1047,18 @@ namespace MegaTron
         /// </summary>
         private void AppendCrashLog(string line)
         {
-            if (_crashLog == null)
+            // The buffer is opened, added to and sent under the lock, so a line that comes as the
+            // window closes goes into the next one.
+            lock (_lock)
             {
-                // double lock
-                lock (_lock)
+                if (_crashLog == null)
                 {
-                    if (_crashLog == null)
+                    _crashLog = new List<string>();
+                    // One-shot timer; after it fires, the next error line starts a fresh
+                    // window.
+                    _timer = new System.Threading.Timer(obj =>
                     {
-                        _crashLog = new List<string>();
-                        // One-shot timer; after it fires, the next error line starts a fresh
-                        // window.
-                        _timer = new System.Threading.Timer(obj =>
+                        lock (_lock)
                         {
                             SendCrashLog();
                             SendSupportLogs();
@@ -1065,12 +1066,12 @@ namespace MegaTron
                             _timer.Dispose();
                             _timer = null;
                             _crashLog = null;
-                        }, null, CRASH_LOG_DELAY, Timeout.Infinite);
-                    }
+                        }
+                    }, null, CRASH_LOG_DELAY, Timeout.Infinite);
                 }
-            }
 
-            _crashLog.Add(line);
+                _crashLog.Add(line);
+            }
         }
 
         private void SendCrashLog()
@@ -1414,8 +1415,8 @@ namespace MegaTron
                     MinimumSize = new Size(0, 0);
                     Rectangle area = Screen.FromControl(this).WorkingArea;
                     // The compact window is placed in the bottom-right of the working area; a
-                    // 1920x1040 area with a 300x200 size puts it at (1620, 840).
-                    Relocate(new Point(area.Width - size.Width, area.Height - size.Height), size);
+                    // 1920x1040 area at (0, 0) with a 300x200 size puts it at (1620, 840).
+                    Relocate(new Point(area.Right - size.Width, area.Bottom - size.Height), size);
                     ThemeResolutionService.ApplicationThemeName = FRAME_THEME_MINI;
                     break;
                 default:
@@ -1554,6 +1555,7 @@ namespace MegaTron
                         ClientService.SetTrayIconModeEvent -= OnSetTrayIconModeEvent;
                         ClientService.UploadLogFileEvent -= OnUploadLogFileEvent;
                         ClientService.ControllerEventsEvent -= OnControllerEventsEvent;
+                        ClientService.PingProgressEvent -= OnPingProgressEvent;
                         // The argument tells the controller whether to restart; crash restarts
                         // pass false.
                         ClientService.Stop(_restartGPNC);

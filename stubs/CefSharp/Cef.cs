@@ -6,7 +6,8 @@ namespace CefSharp
 {
     public static class Cef
     {
-        private static bool initialized;
+        // Null until Initialize is called.
+        private static bool? initialized;
 
         public static bool? IsInitialized
         {

@@ -143,6 +143,8 @@ namespace MegaTron.Tests.App
                 int pid = app.WaitForStart(0);
                 // The caches are under the log folder's name in the local application data.
                 string folder = Path.Combine(app.LocalAppData, Path.GetFileName(app.LogFolder));
+                // The browser engine was set up with its cache there.
+                Assert.True(Directory.Exists(Path.Combine(folder, "cache")));
                 string cache = Directory.CreateDirectory(Path.Combine(folder, "cache", "Local Storage")).FullName;
                 File.WriteAllText(Path.Combine(cache, "data_0"), "");
                 File.WriteAllText(Path.Combine(folder, "state.usr"), "");

@@ -71,7 +71,9 @@ namespace MegaTron.Tests.GrpcService
             _events.Wait<MainConnnectionEventArgs>();
             _client.stopGame();
             Assert.Equal(launched.GameSessionID, _events.Wait<GameStoppedEventArgs>().Data.GameSessionID);
-            Assert.Contains(launched.GameSessionID, _events.Wait<DataLogEventArgs>().Data.DataLog);
+            DataLogEventArgs dataLog = _events.Wait<DataLogEventArgs>();
+            Assert.Contains(launched.GameSessionID, dataLog.Data.DataLog);
+            Assert.Equal(GrpcClientEventType.DataLog, dataLog.EvenType);
 
             _client.forceloadInstalledGames();
             Assert.True(_events.Wait<InstalledGameProgressEventArgs>(e => e.Percentage == 100).Found);
@@ -130,6 +132,13 @@ namespace MegaTron.Tests.GrpcService
             _client.getGameSessionCounters();
             Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.GameSessionCounters));
             Assert.True(_events.Wait<GameSessionCountersEventArgs>().Totals.InPackets > 0);
+
+            // With no session the calls send an empty id, and the controller answers them.
+            _events.Clear();
+            _client.resetCachePath();
+            Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.ResetCachePath));
+            _client.windowedStats(1);
+            Assert.Equal(ResponseCode.ErrorInvalidGameSessionId, _events.Info(GrpcClientEventType.HistoricalWindowedStats));
         }
 
         [Fact]
@@ -142,6 +151,10 @@ namespace MegaTron.Tests.GrpcService
             _events.Info(GrpcClientEventType.LaunchGame);
             Assert.True(_events.Wait<MainConnnectionEventArgs>().Data.Direct);
 
+            // A zero window is refused in the one message of the stream, which holds no metric.
+            _client.streamLatestWindowedStats(0);
+            Assert.Empty(_events.Wait<WindowedStatsEventArgs>(e => e.Type == WindowedStatsType.Stream).Metrics);
+            _events.Clear();
             _client.streamWindowedStats(1);
             Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.StartStreamWindowedStats));
             WindowedStatsEventArgs streamed = _events.Wait<WindowedStatsEventArgs>(e => e.Type == WindowedStatsType.Stream);
@@ -200,6 +213,9 @@ namespace MegaTron.Tests.GrpcService
             Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.GameSearchResult));
             GameSearchResultEventArgs search = _events.Wait<GameSearchResultEventArgs>();
             Assert.NotEmpty(search.SearchResult);
+            _events.Clear();
+            _client.searchForGame(_device);
+            Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.GameSearchResult));
             _client.cancelSearchForGame(_device);
             Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.CancelSearchGame));
         }

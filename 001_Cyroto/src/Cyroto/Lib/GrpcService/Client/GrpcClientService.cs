@@ -310,6 +310,10 @@ namespace Cyroto.Lib.GrpcService.Client {
                             var moveNext = stream.ResponseStream.MoveNext();
                             while (!stopEvent.WaitOne(0)) {
                                 if (moveNext.Wait(100)) {
+                                    // False: the controller ended the stream.
+                                    if (!moveNext.Result) {
+                                        break;
+                                    }
                                     var response = stream.ResponseStream.Current.Response;
                                     _log.LogDebug("--> getNotification()");
                                     _log.LogDebug("--- Response [{0}]", response);
@@ -414,7 +418,7 @@ namespace Cyroto.Lib.GrpcService.Client {
 
         /// <summary>
         /// Unlike the other streams, Stop does not signal this one. It ends when the server sends a
-        /// non-success code or when the update event is set.
+        /// non-success code or ends the stream, or when the update event is set.
         /// </summary>
         public void streamUpdate() {
 
@@ -446,6 +450,9 @@ namespace Cyroto.Lib.GrpcService.Client {
                             var moveNext = stream.ResponseStream.MoveNext();
                             while (!stopEvent.WaitOne(0)) {
                                 if (moveNext.Wait(100)) {
+                                    if (!moveNext.Result) {
+                                        break;
+                                    }
                                     var response = stream.ResponseStream.Current.Response;
                                     _log.LogDebug("--> streamUpdate()");
                                     _log.LogDebug("--- Response [{0}]", response);
@@ -764,7 +771,7 @@ namespace Cyroto.Lib.GrpcService.Client {
                     _log.LogDebug("--- Request [{0}]", request);
                     var client = new ControllergRPCService.ControllergRPCServiceClient(_channel);
                     // Stops when the event named StopEventName is set, either by stopPingStats or
-                    // by a GameSessionStopped notification.
+                    // by a GameSessionStopped notification, or when the server ends the stream.
                     using (var stopEvent = EventWaitHandle.OpenExisting(StopEventName)) {
                         using (var streamResponse = client.StreamWindowedStats(request)) {
                             _log.LogDebug("--> Initialized streamResponse");
@@ -772,6 +779,9 @@ namespace Cyroto.Lib.GrpcService.Client {
                             _log.LogDebug("--> Into the wood");
                             while (!stopEvent.WaitOne(0)) {
                                 if (moveNext.Wait(100)) {
+                                    if (!moveNext.Result) {
+                                        break;
+                                    }
                                     _log.LogDebug("--> streamWindowedStat()");
                                     FireStreamWindowedStatsEvent(streamResponse.ResponseStream.Current);
                                     _log.LogDebug("<-- streamWindowedStat()");
@@ -913,7 +923,7 @@ namespace Cyroto.Lib.GrpcService.Client {
                 }
                 else {
                     var request = new WindowedStatsRequest {
-                        GameSessionID = _gameSessionID,
+                        GameSessionID = _gameSessionID ?? string.Empty,
                         WindowSizeMinutes = windowSizeInMinutes
                     };
                     _log.LogDebug("--- Request [{0}]", request);
@@ -1088,8 +1098,8 @@ namespace Cyroto.Lib.GrpcService.Client {
                 try {
                     var request = new GameSessionCountersRequest();
                     // Uses the id saved when the GameSessionStopped notification arrived. Before
-                    // any session has stopped, the id is null.
-                    request.GameSessionID = _stoppedGameSessionID;
+                    // any session has stopped, an empty id is sent.
+                    request.GameSessionID = _stoppedGameSessionID ?? string.Empty;
                     _log.LogDebug("--- Request [{0}]", request);
                     _log.LogDebug("--- deadline [{0}]", deadline);
                     var client = new ControllergRPCService.ControllergRPCServiceClient(_channel);
@@ -1150,6 +1160,9 @@ namespace Cyroto.Lib.GrpcService.Client {
                             var moveNext = stream.ResponseStream.MoveNext();
                             while (!stopEvent.WaitOne(0)) {
                                 if (moveNext.Wait(100)) {
+                                    if (!moveNext.Result) {
+                                        break;
+                                    }
                                     var response = stream.ResponseStream.Current.Response;
                                     _log.LogDebug("--> streamUpdateInstalledGame()");
                                     _log.LogDebug("--- Response [{0}]", response);
@@ -1958,8 +1971,7 @@ namespace Cyroto.Lib.GrpcService.Client {
         }
 
         /// <summary>
-        /// searchDirectory is assigned directly to a protobuf string field, which does not accept
-        /// null.
+        /// Without a searchDirectory an empty search path is sent.
         /// </summary>
         public void searchForGame(string deviceID, string searchDirectory = null) {
             Task.Run(() => {
@@ -1974,7 +1986,7 @@ namespace Cyroto.Lib.GrpcService.Client {
                     try {
                         var request = new SearchForGamesRequest {
                             DeviceID = deviceID,
-                            SearchPath = searchDirectory
+                            SearchPath = searchDirectory ?? string.Empty
                         };
                         _log.LogDebug("--- Request [{0}]", request);
                         _log.LogDebug("--- deadline [{0}]", deadline);
@@ -2040,7 +2052,7 @@ namespace Cyroto.Lib.GrpcService.Client {
         }
 
         /// <summary>
-        /// The request uses the cached session id, which is null when no session is active.
+        /// The request uses the cached session id, sent empty when no session is active.
         /// </summary>
         public void resetCachePath() {
             Task.Run(() => {
@@ -2053,7 +2065,7 @@ namespace Cyroto.Lib.GrpcService.Client {
                     try {
                         var request = new ResetCachPathRequest() { 
                             DeviceID = _deviceID,
-                            GameSessionID = _gameSessionID
+                            GameSessionID = _gameSessionID ?? string.Empty
                         };
                         _log.LogDebug("--- Request [{0}]", request);
                         _log.LogDebug("--- deadline [{0}]", deadline);
@@ -2196,13 +2208,12 @@ namespace Cyroto.Lib.GrpcService.Client {
             _log.LogDebug("--- StreamSingleWindowedStats Totals [{0}]", response.Totals);
             _log.LogDebug("--- StreamSingleWindowedStats Metric [{0}]", response.Metrics.Count);
             _log.LogDebug("--- StreamSingleWindowedStats Display [" + response.Display + "]");
-            // LastOrDefault gives null when Metrics is empty, and the next line reads a member of
-            // it.
+            // LastOrDefault gives null when Metrics is empty; listeners then get an empty list.
             var metric = response.Metrics.LastOrDefault();
-            _log.LogDebug("--- StreamSingleWindowedStats WTFastRTTs [{0}]", metric.WTFastRTTs);
+            _log.LogDebug("--- StreamSingleWindowedStats WTFastRTTs [{0}]", metric?.WTFastRTTs);
             // The single metric is wrapped in a list so listeners receive the same
             // WindowedStatsEventArgs shape as the full stream.
-            WindowedStatsEvent?.Invoke(this, new WindowedStatsEventArgs(Enumeration.WindowedStatsType.Stream, response.WindowSize, response.MeanRates, response.Totals, new List<NSCPOutputMetric> { metric }, response.Display));
+            WindowedStatsEvent?.Invoke(this, new WindowedStatsEventArgs(Enumeration.WindowedStatsType.Stream, response.WindowSize, response.MeanRates, response.Totals, metric == null ? new List<NSCPOutputMetric>() : new List<NSCPOutputMetric> { metric }, response.Display));
         }
 
         private void FireConEstablishedEvent(NotificationMainConnectionData data) {

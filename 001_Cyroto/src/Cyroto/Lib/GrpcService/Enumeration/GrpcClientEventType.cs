@@ -53,6 +53,7 @@ namespace Cyroto.Lib.GrpcService.Enumeration
         GetHeartBeat,
         MainConnectionData,
         ControllerError,
+        DataLog,
         ControllerEvent,
         PingProgress,
         ShowDeveloperTools

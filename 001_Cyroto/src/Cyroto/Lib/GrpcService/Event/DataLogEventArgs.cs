@@ -12,7 +12,7 @@ namespace Cyroto.Lib.GrpcService.Event
     {
         public NotificationDataLog Data { get; set; }
         public DataLogEventArgs(NotificationDataLog data)
-            : base(GrpcClientEventType.ControllerError)
+            : base(GrpcClientEventType.DataLog)
         {
             Data = data;
         }

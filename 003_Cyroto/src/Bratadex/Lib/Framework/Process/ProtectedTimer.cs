@@ -177,17 +177,20 @@ namespace Bratadex.Lib.Framework.Process
         /// 
         public void Dispose()
         {
-            // The flags are cleared without the lock, and a tick already running can still finish
-            // after Dispose.
-            _active = false;
-            _elapsing = false;
-
-            if (_timer != null)
+            // The flags are cleared under the lock; a tick already running can still finish
+            // after Dispose, but does not re-arm.
+            lock (_timerLock)
             {
-                _timer.Stop();
-                _timer.Elapsed -= Timer_Elapsed;
-                _timer.Dispose();
-                _timer = null;
+                _active = false;
+                _elapsing = false;
+
+                if (_timer != null)
+                {
+                    _timer.Stop();
+                    _timer.Elapsed -= Timer_Elapsed;
+                    _timer.Dispose();
+                    _timer = null;
+                }
             }
         }
 
@@ -264,7 +267,7 @@ namespace Bratadex.Lib.Framework.Process
             lock (_timerLock)
             {
                 _elapsing = true;
-                _timer.Stop();
+                _timer?.Stop();
             }
 
 

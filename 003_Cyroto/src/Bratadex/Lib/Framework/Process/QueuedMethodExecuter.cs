@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -18,7 +19,7 @@ namespace Bratadex.Lib.Framework.Process
 
         private Thread _executionThread;
 
-        private Dictionary<string, MethodInfo> _invocationMethodCache;
+        private ConcurrentDictionary<string, MethodInfo> _invocationMethodCache;
 
         private object _invocationTarget;
 
@@ -48,7 +49,7 @@ namespace Bratadex.Lib.Framework.Process
             _queueEnqueued = new AutoResetEvent(false);
             _queueLock = new object();
             _queue = new Queue<QueuedMethodExecuterItem>();
-            _invocationMethodCache = new Dictionary<string, MethodInfo>();
+            _invocationMethodCache = new ConcurrentDictionary<string, MethodInfo>();
 
             _terminate = false;
             _executionThread = new Thread(new ThreadStart(ExecutionProc));
@@ -165,7 +166,7 @@ namespace Bratadex.Lib.Framework.Process
                     throw new ArgumentException("Method not found for the invocation target", methodName);
                 }
 
-                _invocationMethodCache.Add(methodName, method);
+                _invocationMethodCache[methodName] = method;
             }
             else
             {

@@ -201,9 +201,9 @@ namespace Bratadex.Lib.Framework.Process
                 try
                 {
                     // Abort is called from a separate thread so the caller does not wait on it.
-                    // Thread.Abort throws PlatformNotSupportedException on .NET Core, so there the
-                    // method keeps running in the background.
-                    new Thread(() => { ExecutionThread.Abort(); }).Start();
+                    // Thread.Abort throws PlatformNotSupportedException on .NET Core, caught on
+                    // that thread, so there the method keeps running in the background.
+                    new Thread(() => { try { ExecutionThread.Abort(); } catch (PlatformNotSupportedException) { } }).Start();
                 }
                 catch (Exception)
                 {

@@ -421,13 +421,13 @@ namespace Cyroto.Lib.Framework.Extensions
 
             var retString = "";
 
-            foreach (byte itter in source)
+            foreach (char itter in source)
             {
-                var charIndex = escapingCharacters.IndexOf((char)itter);
+                var charIndex = escapingCharacters.IndexOf(itter);
 
                 if ((itter < 0x20) || (itter == escapeCharacter) || (charIndex != -1))
                 {
-                    retString += escapeCharacter.ToString() + itter.ToString("X2", CultureInfo.InvariantCulture);
+                    retString += escapeCharacter.ToString() + ((int)itter).ToString("X2", CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -453,7 +453,7 @@ namespace Cyroto.Lib.Framework.Extensions
 
             for (var index = 0; index < (source.Length); index++)
             {
-                if ((byte)source[index] == escapeCharacter)
+                if (source[index] == escapeCharacter)
                 {
                     var hexEncode = source.Substring(index + 1, 2);
                     index += 2;
