@@ -66,6 +66,14 @@ namespace MegaTron.Tests.App
             }
         }
 
+        public static int Count(params string[] texts)
+        {
+            lock (_output)
+            {
+                return _output.Count(l => texts.All(l.Contains));
+            }
+        }
+
         private sealed class Input : TextReader
         {
             public override string ReadLine()

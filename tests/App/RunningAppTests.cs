@@ -76,7 +76,9 @@ namespace MegaTron.Tests.App
 
             Call("goControllerGRCP.forceloadInstalledGames()");
             Page.WaitFor("\"method\":\"installedgameprogress\"");
-            Page.WaitFor("\"method\":\"installedgames\"", "app-1001");
+            // The answer and the loaded notification each bring the list. The notification also
+            // ends an update stream, so the stream starts only once it has come.
+            Assert.True(AppSession.Until(() => Page.Count("\"method\":\"installedgames\"", "app-1001") >= 2), "the page did not receive both installed game lists");
             Call("goControllerGRCP.streamUpdateInstalledGames()");
             Page.WaitFor("\"method\":\"updateinstalledgame\"");
             Call("goControllerGRCP.searchForGame([\"" + DEVICE + "\",\"/games\"])");
