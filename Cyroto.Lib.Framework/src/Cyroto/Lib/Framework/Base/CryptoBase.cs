@@ -41,8 +41,6 @@ namespace Cyroto.Lib.Framework.Base
                 var pdb = new PasswordDeriveBytes(key, null);
                 des.Key = pdb.CryptDeriveKey("DES", "SHA1", des.KeySize, des.IV);
 
-                rtn = null;
-
                 using (var output = new MemoryStream())
                 {
                     using (var crypto = new CryptoStream(output, des.CreateEncryptor(), CryptoStreamMode.Write))
@@ -133,9 +131,9 @@ namespace Cyroto.Lib.Framework.Base
                 var pdb = new PasswordDeriveBytes(key, null);
                 des.Key = pdb.CryptDeriveKey("DES", "SHA1", des.KeySize, des.IV);
 
-                using (var output = new MemoryStream(value))
+                using (var input = new MemoryStream(value))
                 {
-                    using (var crypto = new CryptoStream(output, des.CreateDecryptor(), CryptoStreamMode.Read))
+                    using (var crypto = new CryptoStream(input, des.CreateDecryptor(), CryptoStreamMode.Read))
                     {
                         using (var sr = new StreamReader(crypto))
                         {

@@ -13,9 +13,7 @@ namespace Cyroto.Lib.Framework.Base
             if (value.Length % 2 == 1)
                 throw new ArgumentOutOfRangeException(nameof(value));
 
-            byte[] bytes = null;
-
-            bytes = new byte[value.Length / 2];
+            var bytes = new byte[value.Length / 2];
 
             for (var index = 0; index < (value.Length / 2); index++)
             {

@@ -10,9 +10,8 @@ namespace Cyroto.Lib.Framework.Extensions
     {
         public static string ToAscii(this IEnumerable<byte> value)
         {
-            var v = value.ToArray();
             // Bytes above 0x7F become '?' in ASCII decoding.
-            return Encoding.ASCII.GetString(v);
+            return Encoding.ASCII.GetString(value.ToArray());
         }
 
         public static string ToHexString(this IEnumerable<byte> value)

@@ -26,7 +26,7 @@ namespace Cyroto.Lib.Framework.Extensions
             // 864000000000 ticks is one day, so this cuts back to midnight in tick terms while
             // keeping Kind. It is the midnight of whatever clock Kind represents, not necessarily
             // UTC.
-            return new DateTime(timestamp.Ticks - (timestamp.Ticks % 864000000000), timestamp.Kind);
+            return new DateTime(timestamp.Ticks - (timestamp.Ticks % TimeSpan.TicksPerDay), timestamp.Kind);
         }
 
         public static DateTime ClampToStartOfHour(this DateTime timestamp)

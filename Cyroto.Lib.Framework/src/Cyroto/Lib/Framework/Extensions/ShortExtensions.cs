@@ -29,9 +29,7 @@ namespace Cyroto.Lib.Framework.Extensions
                 }
                 // The bytes are reversed so the hex reads most significant first on little-endian
                 // machines. For example, 0x1234 gives "1234".
-                string t = BitConverter.GetBytes(item).Reverse().ToHexString();
-
-                sb.Append(t);
+                sb.Append(BitConverter.GetBytes(item).Reverse().ToHexString());
             }
 
             return sb.ToString();

@@ -33,11 +33,11 @@ namespace Cyroto.Lib.Framework.Extensions
 
             if (!string.IsNullOrEmpty(value))
             {
-                int length = 0;
+                int index = 0;
 
-                while ((length = input.IndexOf(value, length, stringComparisonType)) != -1)
+                while ((index = input.IndexOf(value, index, stringComparisonType)) != -1)
                 {
-                    length += value.Length;
+                    index += value.Length;
 
                     ++count;
                 }
@@ -431,7 +431,7 @@ namespace Cyroto.Lib.Framework.Extensions
                 }
                 else
                 {
-                    retString += new string(new[] { (char)itter});
+                    retString += new string(new[] { itter});
                 }
             }
             
@@ -457,8 +457,7 @@ namespace Cyroto.Lib.Framework.Extensions
                 {
                     var hexEncode = source.Substring(index + 1, 2);
                     index += 2;
-                    var temp = hexEncode.ToBytesFromHex();
-                    retString += Encoding.ASCII.GetString(temp);
+                    retString += Encoding.ASCII.GetString(hexEncode.ToBytesFromHex());
                 }
                 else
                 {
