@@ -2274,7 +2274,7 @@ namespace MegaTron
             _browser.CallVuejsFunction(new
             {
                 method = "localsettings",
-                type = args.EvenType == GrpcClientEventType.GetLocalSettings ? "get" : "set",
+                type = args.EventType == GrpcClientEventType.GetLocalSettings ? "get" : "set",
                 result = args.ResponseCode,
                 args.Settings,
                 code = args.ResponseCode,
@@ -2302,7 +2302,7 @@ namespace MegaTron
 
             //This is pretty repetitive...
             Log.LogDebug($"<-> OnInfoEvent({args})");
-            switch (args.EvenType)
+            switch (args.EventType)
             {
                 case GrpcClientEventType.SendToken:
                     message = "sending token to controller";
@@ -2347,7 +2347,7 @@ namespace MegaTron
                     message = "AutoHook";
                     break;
             }
-            if(args.EvenType == GrpcClientEventType.GetHeartBeat)
+            if(args.EventType == GrpcClientEventType.GetHeartBeat)
             {
                 _browser.CallVuejsFunction(new { method = "heartbeat", message = "incoment heartbeat", code = args.ResponseCode, status = args.ResponseCode.ToString().ToUpper() });
             }
@@ -2469,7 +2469,7 @@ namespace MegaTron
 
             _browser.CallVuejsFunction(new
             {
-                method = args.EvenType.ToString(),
+                method = args.EventType.ToString(),
                 result = args.ResponseCode,
                 args.Value,
                 code = args.ResponseCode,
@@ -2517,7 +2517,7 @@ namespace MegaTron
 
             _browser.CallVuejsFunction(new
             {
-                method = args.EvenType.ToString(),
+                method = args.EventType.ToString(),
                 result = args.ResponseCode,
                 args.FileNameUploaded,
                 code = args.ResponseCode,

@@ -73,7 +73,7 @@ namespace MegaTron.Tests.GrpcService
             Assert.Equal(launched.GameSessionID, _events.Wait<GameStoppedEventArgs>().Data.GameSessionID);
             DataLogEventArgs dataLog = _events.Wait<DataLogEventArgs>();
             Assert.Contains(launched.GameSessionID, dataLog.Data.DataLog);
-            Assert.Equal(GrpcClientEventType.DataLog, dataLog.EvenType);
+            Assert.Equal(GrpcClientEventType.DataLog, dataLog.EventType);
 
             _client.forceloadInstalledGames();
             Assert.True(_events.Wait<InstalledGameProgressEventArgs>(e => e.Percentage == 100).Found);
@@ -236,7 +236,7 @@ namespace MegaTron.Tests.GrpcService
             _client.setDSCP(46);
             Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.SetDSCP));
             _client.getDSCP();
-            Assert.Equal(46, _events.Wait<DSCPEventArgs>(e => e.EvenType == GrpcClientEventType.GetDSCP).Value);
+            Assert.Equal(46, _events.Wait<DSCPEventArgs>(e => e.EventType == GrpcClientEventType.GetDSCP).Value);
             _client.getLocalSettings();
             Assert.Equal(18080, _events.Wait<LocalSettingsEventArgs>().Settings.ProxyPort);
         }
@@ -245,7 +245,7 @@ namespace MegaTron.Tests.GrpcService
         public void SettingsAreSetAndReadBack()
         {
             _client.setLocalSettings(true, 45, "de");
-            LocalSettingsEventArgs set = _events.Wait<LocalSettingsEventArgs>(e => e.EvenType == GrpcClientEventType.SetLocalSettings);
+            LocalSettingsEventArgs set = _events.Wait<LocalSettingsEventArgs>(e => e.EventType == GrpcClientEventType.SetLocalSettings);
             Assert.Equal(ResponseCode.Success, set.ResponseCode);
             Assert.True(set.Settings.StartWithWindows);
             _client.setLanguage("fr");
@@ -259,7 +259,7 @@ namespace MegaTron.Tests.GrpcService
             Assert.Equal(ResponseCode.Success, _events.Info(GrpcClientEventType.ToggleExcludeVPNTraffic));
 
             _client.getLocalSettings();
-            LocalSettings read = _events.Wait<LocalSettingsEventArgs>(e => e.EvenType == GrpcClientEventType.GetLocalSettings).Settings;
+            LocalSettings read = _events.Wait<LocalSettingsEventArgs>(e => e.EventType == GrpcClientEventType.GetLocalSettings).Settings;
             Assert.Equal(45, read.UIAcknowledgeTimeOutSec);
             Assert.Equal("fr", read.ReferLanguage);
             Assert.True(read.AllAutoHook && read.AutoDisconnect && read.ExcludeVPNTraffic);
@@ -360,7 +360,7 @@ namespace MegaTron.Tests.GrpcService
             _events.Info(GrpcClientEventType.LaunchGame);
             _client.streamWindowedStats(1);
             _client.streamWindowedStats(1);
-            var codes = _events.All<InfoEventArgs>(2, e => e.EvenType == GrpcClientEventType.StartStreamWindowedStats).Select(e => e.ResponseCode).ToArray();
+            var codes = _events.All<InfoEventArgs>(2, e => e.EventType == GrpcClientEventType.StartStreamWindowedStats).Select(e => e.ResponseCode).ToArray();
             Assert.Equal(new[] { ResponseCode.Success, ResponseCode.MegatronErrorCodeStreamWindowsStatsIsRunning }, codes);
             _client.stopPingStats();
             StopGame();

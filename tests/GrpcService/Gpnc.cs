@@ -114,7 +114,7 @@ namespace MegaTron.Tests.GrpcService
 
         public ResponseCode Info(GrpcClientEventType type)
         {
-            return Wait<InfoEventArgs>(e => e.EvenType == type).ResponseCode;
+            return Wait<InfoEventArgs>(e => e.EventType == type).ResponseCode;
         }
     }
 

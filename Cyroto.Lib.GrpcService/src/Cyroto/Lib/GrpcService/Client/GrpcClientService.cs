@@ -26,7 +26,7 @@ namespace Cyroto.Lib.GrpcService.Client {
         /// These names belong to the whole machine. Two instances in the same session share the
         /// same events, so a Set from one instance also stops the other's worker.
         /// </summary>
-        private static readonly string StopEventName = "PingStatsEvent";
+        private static readonly string StopPingStatsEventName = "PingStatsEvent";
         private static readonly string StopUpdateInstalledGamesEventName = "UpdateInstalledGamesEvent";
         private static readonly string StopUpdateEventName = "UpdateEvent";
         private static readonly string StopNotificationEventName = "NotificationEvent";
@@ -70,7 +70,7 @@ namespace Cyroto.Lib.GrpcService.Client {
             // the one used by the worker must stay the same. ManualReset means a Set stays in
             // force until Reset is called, so every stream start resets its event before launching
             // the worker.
-            _stopPingStatsEvent = new EventWaitHandle(false, EventResetMode.ManualReset, StopEventName);
+            _stopPingStatsEvent = new EventWaitHandle(false, EventResetMode.ManualReset, StopPingStatsEventName);
             _stopUpdateInstalledGamesEvent = new EventWaitHandle(false, EventResetMode.ManualReset, StopUpdateInstalledGamesEventName);
             _stopUpdateEvent = new EventWaitHandle(false, EventResetMode.ManualReset, StopUpdateEventName);
             _stopNotificationEvent = new EventWaitHandle(false, EventResetMode.ManualReset, StopNotificationEventName);
@@ -145,16 +145,16 @@ namespace Cyroto.Lib.GrpcService.Client {
             // configured list together must hold at least one entry, because ports[0] is read
             // before the loop.
             var ports = DefaultPorts.Concat(_config.Ports).ToArray();
-            var x = 0;
-            var y = ports[x];
+            var portIndex = 0;
+            var port = ports[portIndex];
             bool ok = false;
 
             do {
                 try {
                     // Each attempt waits at most 3 seconds. With three unreachable ports, Start
                     // can block for about 9 seconds.
-                    var response = gRPCInit(3, y);
-                    // Set as soon as any server answers, even with an error code. From then on y
+                    var response = gRPCInit(3, port);
+                    // Set as soon as any server answers, even with an error code. From then on port
                     // stops advancing, and the remaining loop passes call the same port again
                     // instead of moving to the next one.
                     ok = true;
@@ -194,14 +194,14 @@ namespace Cyroto.Lib.GrpcService.Client {
                     result = ResponseCode.CriticalMegatronErrorCodeUnknownError;
                 }
 
-                x++;
-                // The port changes only while no server has answered. x still counts every
+                portIndex++;
+                // The port changes only while no server has answered. portIndex still counts every
                 // attempt, so the loop always ends after ports.Length tries.
-                if (!ok && x < ports.Length) {
+                if (!ok && portIndex < ports.Length) {
                     // new port
-                    y = ports[x];
+                    port = ports[portIndex];
                 }
-            } while (x < ports.Count());
+            } while (portIndex < ports.Count());
 
             _log.LogInformation("<-- Start() => [{0}]", result);
             return (result, localSettings);
@@ -511,16 +511,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
                         // Error codes here are specific to this call and pass to
                         // ControllerErrorEvent without change.
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 200000, ErrorMessage = string.Format("getHeartBeat deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeHeartbeatDeadlineExceed, ErrorMessage = string.Format("getHeartBeat deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "getHeartBeat - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "getHeartBeat - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("getHeartBeat gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("getHeartBeat gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("getHeartBeat .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("getHeartBeat .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- getHeartBeat()");
@@ -551,16 +551,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                     result = response.Response.Code == ResponseCode.Success;
                 }
                 catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("sendHeartBeat deadline exceeded ({0})", deadline) });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("sendHeartBeat deadline exceeded ({0})", deadline) });
                 }
                 catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "sendHeartBeat - gRPC Server unavailable" });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "sendHeartBeat - gRPC Server unavailable" });
                 }
                 catch (RpcException ex) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("sendHeartBeat gRPC received error: ({0})", ex) });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("sendHeartBeat gRPC received error: ({0})", ex) });
                 }
                 catch (Exception ex) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("sendHeartBeat .net error: {0}", ex) });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("sendHeartBeat .net error: {0}", ex) });
                 }
             }
             _log.LogDebug("<--- SendHeartbeat()");
@@ -606,16 +606,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.SendToken, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("sendToken deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("sendToken deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "sendToken - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "sendToken - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("sendToken gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("sendToken gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("sendToken .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("sendToken .net error: {0}", ex) });
                     }
                 }
                 _log.LogInformation("<-- sendToken()");
@@ -683,16 +683,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         }
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("launch deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("launch deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "launch - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "launch - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("launch gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("launch gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("launch .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("launch .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- launchGame()");
@@ -720,16 +720,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.StopGame, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("stopGame deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("stopGame deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "stopGame - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "stopGame - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("stopGame gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("stopGame gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("stopGame .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("stopGame .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- stopGame()");
@@ -770,9 +770,9 @@ namespace Cyroto.Lib.GrpcService.Client {
                     };
                     _log.LogDebug("--- Request [{0}]", request);
                     var client = new ControllergRPCService.ControllergRPCServiceClient(_channel);
-                    // Stops when the event named StopEventName is set, either by stopPingStats or
+                    // Stops when the event named StopPingStatsEventName is set, either by stopPingStats or
                     // by a GameSessionStopped notification, or when the server ends the stream.
-                    using (var stopEvent = EventWaitHandle.OpenExisting(StopEventName)) {
+                    using (var stopEvent = EventWaitHandle.OpenExisting(StopPingStatsEventName)) {
                         using (var streamResponse = client.StreamWindowedStats(request)) {
                             _log.LogDebug("--> Initialized streamResponse");
                             var moveNext = streamResponse.ResponseStream.MoveNext();
@@ -898,16 +898,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireGameSessionEvent(response);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("getCurrentGameSessionID deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("getCurrentGameSessionID deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "getCurrentGameSessionID - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "getCurrentGameSessionID - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("getCurrentGameSessionID gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("getCurrentGameSessionID gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("getCurrentGameSessionID .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("getCurrentGameSessionID .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- getCurrentGameSessionID()");
@@ -967,16 +967,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         }
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("loadInstalledGames deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("loadInstalledGames deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "loadInstalledGames - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "loadInstalledGames - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("loadInstalledGames gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("loadInstalledGames gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("loadInstalledGames .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("loadInstalledGames .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- loadInstalledGames()");
@@ -1009,16 +1009,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         }
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("forceLoadInstalledGames deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("forceLoadInstalledGames deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "forceLoadInstalledGames - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "forceLoadInstalledGames - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("forceLoadInstalledGames gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("forceLoadInstalledGames gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("forceLoadInstalledGames .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("forceLoadInstalledGames .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- loadInstalledGames()");
@@ -1072,16 +1072,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         }
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("getTraceroute deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("getTraceroute deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "getTraceroute - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "getTraceroute - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("getTraceroute gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("getTraceroute gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("getTraceroute .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("getTraceroute .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- getTraceroute()");
@@ -1111,16 +1111,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                     }
                 }
                 catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("getGameSessionCounters deadline exceeded ({0})", deadline) });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("getGameSessionCounters deadline exceeded ({0})", deadline) });
                 }
                 catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "getGameSessionCounters - gRPC Server unavailable" });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "getGameSessionCounters - gRPC Server unavailable" });
                 }
                 catch (RpcException ex) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("getGameSessionCounters gRPC received error: ({0})", ex) });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("getGameSessionCounters gRPC received error: ({0})", ex) });
                 }
                 catch (Exception ex) {
-                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("getGameSessionCounters .net error: {0}", ex) });
+                    FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("getGameSessionCounters .net error: {0}", ex) });
                 }
             }
             _log.LogDebug("<-- getGameSessionCounters()");
@@ -1230,16 +1230,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.SetAppAutoStart, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("setAppAutoStart deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("setAppAutoStart deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "setAppAutoStart - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "setAppAutoStart - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("setAppAutoStart gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("setAppAutoStart gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("setAppAutoStart .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("setAppAutoStart .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- setAppAutoStart()");
@@ -1275,16 +1275,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.SetAppDefaultAutoHookConfig, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("setAppDefaultAutoHook deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("setAppDefaultAutoHook deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "setAppDefaultAutoHook - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "setAppDefaultAutoHook - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("setAppDefaultAutoHook gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("setAppDefaultAutoHook gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("setAppDefaultAutoHook .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("setAppDefaultAutoHook .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- setAppDefaultAutoHookConfig()");
@@ -1315,16 +1315,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.Logout, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("logout deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("logout deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "logout - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "logout - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("logout gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("logout gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("logout .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("logout .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- logout()");
@@ -1457,16 +1457,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireTokenEvent(response);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("getToken deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("getToken deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "getToken - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "getToken - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("getToken gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("getToken gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("getToken .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("getToken .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- getToken()");
@@ -1495,16 +1495,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireUpdateEvent(response);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("checkForUpdate deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("checkForUpdate deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "checkForUpdate - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "checkForUpdate - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("checkForUpdate gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("checkForUpdate gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("checkForUpdate .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("checkForUpdate .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- checkForUpdate()");
@@ -1532,16 +1532,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireGetLocalSettingsEvent(response);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("getLocalSettings deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("getLocalSettings deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "getLocalSettings - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "getLocalSettings - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("getLocalSettings gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("getLocalSettings gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("getLocalSettings .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("getLocalSettings .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- getLocalSettings()");
@@ -1574,16 +1574,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireSetLocalSettingsEvent(response);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("setLocalSetting deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("setLocalSetting deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "setLocalSetting - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "setLocalSetting - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("setLocalSetting gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("setLocalSetting gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("setLocalSetting .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("setLocalSetting .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- setLocalSettings()");
@@ -1734,16 +1734,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         SetLanguageEvent?.Invoke(this, new StringEventArgs() { StringValue = lang });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("setLanguage deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("setLanguage deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "setLanguage - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "setLanguage - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("setLanguage gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("setLanguage gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("setLanguage .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("setLanguage .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- setLanguage()");
@@ -1834,16 +1834,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.ToggleAllAutoHook, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("toggleAllAutoHook deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("toggleAllAutoHook deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "toggleAllAutoHook - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "toggleAllAutoHook - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("toggleAllAutoHook gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("toggleAllAutoHook gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("toggleAllAutoHook .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("toggleAllAutoHook .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- toggleAllAutoHook()");
@@ -1874,16 +1874,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.ToggleAutoDisconnect, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("toggleAutoDisconnect deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("toggleAutoDisconnect deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "toggleAutoDisconnect - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "toggleAutoDisconnect - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("toggleAutoDisconnect gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("toggleAutoDisconnect gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("toggleAutoDisconnect .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("toggleAutoDisconnect .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- toggleAutoDisconnect()");
@@ -1914,16 +1914,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.ToggleExcludeVPNTraffic, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("toggleExcludeVPNTraffic deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("toggleExcludeVPNTraffic deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "toggleExcludeVPNTraffic - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "toggleExcludeVPNTraffic - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("toggleExcludeVPNTraffic gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("toggleExcludeVPNTraffic gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("toggleExcludeVPNTraffic .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("toggleExcludeVPNTraffic .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- toggleExcludeVPNTraffic()");
@@ -1954,16 +1954,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.SetProxyPort, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("setProxyPort deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("setProxyPort deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "setProxyPort - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "setProxyPort - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("setProxyPort gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("setProxyPort gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("setProxyPort .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("setProxyPort .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- setProxyPort()");
@@ -1999,16 +1999,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         }
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("searchForGame deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("searchForGame deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "searchForGame - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "searchForGame - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("searchForGame gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("searchForGame gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("searchForGame .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("searchForGame .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- searchForGame()");
@@ -2035,16 +2035,16 @@ namespace Cyroto.Lib.GrpcService.Client {
                         FireInfoEvent(Enumeration.GrpcClientEventType.CancelSearchGame, response.Response.Code);
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.DeadlineExceeded) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 50007, ErrorMessage = string.Format("cancelSearchForGame deadline exceeded ({0})", deadline) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.NotificationErrorCodeDeadlineExceed, ErrorMessage = string.Format("cancelSearchForGame deadline exceeded ({0})", deadline) });
                     }
                     catch (RpcException ex) when (ex.StatusCode == StatusCode.Unavailable) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500018, ErrorMessage = "cancelSearchForGame - gRPC Server unavailable" });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeFailedToConnectGpnc, ErrorMessage = "cancelSearchForGame - gRPC Server unavailable" });
                     }
                     catch (RpcException ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500019, ErrorMessage = string.Format("cancelSearchForGame gRPC received error: ({0})", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeGrpcUnhandledError, ErrorMessage = string.Format("cancelSearchForGame gRPC received error: ({0})", ex) });
                     }
                     catch (Exception ex) {
-                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = 500021, ErrorMessage = string.Format("cancelSearchForGame .net error: {0}", ex) });
+                        FireControllerErrorEvent(new NotificationErrorData { ErrorCode = (int)ResponseCode.CriticalMegatronErrorCodeUnknownError, ErrorMessage = string.Format("cancelSearchForGame .net error: {0}", ex) });
                     }
                 }
                 _log.LogDebug("<-- cancelSearchForGame()");
@@ -2118,12 +2118,12 @@ namespace Cyroto.Lib.GrpcService.Client {
 
         private void FireSetLocalSettingsEvent(SetLocalSettingsResponse response) {
             _log.LogDebug("--- SetLocalSettings Response [{0}]", response);
-            LocalSettingsEvent?.Invoke(this, LocalSettingsEventArgs.FromSetLocalSettingsRespoonse(response));
+            LocalSettingsEvent?.Invoke(this, LocalSettingsEventArgs.FromSetLocalSettingsResponse(response));
         }
 
         private void FireGetLocalSettingsEvent(GetLocalSettingsResponse response) {
             _log.LogDebug("--- GetLocalSettings Response [{0}]", response);
-            LocalSettingsEvent?.Invoke(this, LocalSettingsEventArgs.FromGetLocalSettingsRespoonse(response));
+            LocalSettingsEvent?.Invoke(this, LocalSettingsEventArgs.FromGetLocalSettingsResponse(response));
         }
 
         private void FireUpdateEvent(CheckForUpdateResponse response) {
@@ -2265,12 +2265,12 @@ namespace Cyroto.Lib.GrpcService.Client {
 
         private void FireSetDSCPEvent(SetDSCPResponse response) {
             _log.LogDebug("--- SetDSCP Response [{0}]", response);
-            DSCPEvent?.Invoke(this, DSCPEventArgs.FromSetDSCPRespoonse(response));
+            DSCPEvent?.Invoke(this, DSCPEventArgs.FromSetDSCPResponse(response));
         }
 
         private void FireGetDSCPEvent(GetDSCPResponse response) {
             _log.LogDebug("--- GetDSCP Response [{0}]", response);
-            DSCPEvent?.Invoke(this, DSCPEventArgs.FromGetDSCPRespoonse(response));
+            DSCPEvent?.Invoke(this, DSCPEventArgs.FromGetDSCPResponse(response));
         }
 
         private void FireGameSearchResultEvent(IEnumerable<GameSearchResult> searchResult) {

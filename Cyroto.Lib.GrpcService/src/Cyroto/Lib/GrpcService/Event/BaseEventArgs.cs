@@ -5,16 +5,12 @@ using Cyroto.Lib.GrpcService.Enumeration;
 
 namespace Cyroto.Lib.GrpcService.Event
 {
-    /// <summary>
-    /// Base for event args. The property is spelled EvenType, so derived code and callers must use
-    /// that name.
-    /// </summary>
     public abstract class BaseEventArgs : EventArgs, ILoggable
     {
-        public GrpcClientEventType EvenType { get; private set; }
+        public GrpcClientEventType EventType { get; private set; }
         public BaseEventArgs(GrpcClientEventType eventType)
         {
-            EvenType = eventType;
+            EventType = eventType;
         }
         /// <summary>
         /// Subclasses extend this list by copying base.ToLog() first, which keeps the "Event [...]"
@@ -24,7 +20,7 @@ namespace Cyroto.Lib.GrpcService.Event
         {
             return new List<string>
             {
-                string.Format("Event [{0}]", EvenType),
+                string.Format("Event [{0}]", EventType),
             };
         }
         /// <summary>

@@ -22,16 +22,16 @@ namespace Cyroto.Lib.GrpcService.Event
         /// Reads response.Response.Code, so a response whose Response is null throws
         /// NullReferenceException.
         /// </summary>
-        public static DSCPEventArgs FromGetDSCPRespoonse(GetDSCPResponse response)
+        public static DSCPEventArgs FromGetDSCPResponse(GetDSCPResponse response)
         {
             return new DSCPEventArgs(
                 GrpcClientEventType.GetDSCP,
-                response.Response.Code, (int?)response.DSCPValue);
+                response.Response.Code, response.DSCPValue);
         }
         /// <summary>
         /// The set response carries no value, so Value stays null.
         /// </summary>
-        public static DSCPEventArgs FromSetDSCPRespoonse(SetDSCPResponse response)
+        public static DSCPEventArgs FromSetDSCPResponse(SetDSCPResponse response)
         {
             return new DSCPEventArgs(
                 GrpcClientEventType.SetDSCP,

@@ -19,7 +19,7 @@ namespace Cyroto.Lib.GrpcService.Event
         /// <summary>
         /// Tagged GetLocalSettings. Reads response.Response.Code, so a null Response throws.
         /// </summary>
-        public static LocalSettingsEventArgs FromGetLocalSettingsRespoonse(GetLocalSettingsResponse response)
+        public static LocalSettingsEventArgs FromGetLocalSettingsResponse(GetLocalSettingsResponse response)
         {
             return new LocalSettingsEventArgs(
                 GrpcClientEventType.GetLocalSettings,
@@ -28,7 +28,7 @@ namespace Cyroto.Lib.GrpcService.Event
         /// <summary>
         /// Tagged SetLocalSettings. It carries the settings that come back in the response.
         /// </summary>
-        public static LocalSettingsEventArgs FromSetLocalSettingsRespoonse(SetLocalSettingsResponse response)
+        public static LocalSettingsEventArgs FromSetLocalSettingsResponse(SetLocalSettingsResponse response)
         {
             return new LocalSettingsEventArgs(
                 GrpcClientEventType.SetLocalSettings,

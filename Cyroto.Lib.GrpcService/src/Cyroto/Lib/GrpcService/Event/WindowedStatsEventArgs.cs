@@ -33,7 +33,7 @@ namespace Cyroto.Lib.GrpcService.Event {
         /// count, so three metrics give "Metrics [3]".
         /// </summary>
         public override IEnumerable<String> ToLog() {
-            List<String> logs = new List<string>(base.ToLog()) {
+            return new List<string>(base.ToLog()) {
                 String.Format("Type [{0}]", this.Type),
                 String.Format("WindowSize [{0}]", this.WindowSize),
                 String.Format("NetworkRates [{0}]", this.NetworkRates),
@@ -41,7 +41,6 @@ namespace Cyroto.Lib.GrpcService.Event {
                 String.Format("Metrics [{0}]", this.Metrics.Count),
                 "Display [" + this.Display + "]"
             };
-            return logs;
         }
     }
 }
