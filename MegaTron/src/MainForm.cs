@@ -668,19 +668,19 @@ namespace MegaTron
 
         /// <summary>
         /// Returns true when a controller is available, either one already running or one just
-        /// started; the name shouldTerminate holds that same result.
+        /// started.
         /// </summary>
         private bool StartGPNCIfNecessary()
         {
             Log.LogInformation("--> StartGPNCIfNecessary()");
             
-            bool shouldTerminate = IsGnpcRunning();
+            bool controllerAvailable = IsGnpcRunning();
 
-            Log.LogInformation($"--- IsGnpcAlreadyRunning [{shouldTerminate}]");
+            Log.LogInformation($"--- IsGnpcAlreadyRunning [{controllerAvailable}]");
 
-            if (!shouldTerminate)
+            if (!controllerAvailable)
             {
-                shouldTerminate = RunController();
+                controllerAvailable = RunController();
             }
             else
             {
@@ -691,7 +691,7 @@ namespace MegaTron
 
             Log.LogInformation("<-- StartGPNCIfNecessary()");
 
-            return shouldTerminate;
+            return controllerAvailable;
         }
 
         private List<int> GetGPNCListeningPort()
@@ -749,13 +749,13 @@ namespace MegaTron
                             {
                                 Log.LogDebug($"--- Examinate netstat data: {line}");
 
-                                string[] rows = Regex.Split(line, @"\s+");
-                                if (rows.Length > 4)
+                                string[] columns = Regex.Split(line, @"\s+");
+                                if (columns.Length > 4)
                                 {
-                                    if (rows[1].Equals("UDP") || rows[1].Equals("TCP"))
+                                    if (columns[1].Equals("UDP") || columns[1].Equals("TCP"))
                                     {
-                                        string localIp = Regex.Replace(rows[2], @"\[(.*?)\]", "1.1.1.1");
-                                        if (rows[1] == "TCP" && rows[3].EndsWith(":0"))
+                                        string localIp = Regex.Replace(columns[2], @"\[(.*?)\]", "1.1.1.1");
+                                        if (columns[1] == "TCP" && columns[3].EndsWith(":0"))
                                         {
                                            // Netstat rows split on whitespace start with an empty
                                            // field from the leading indent, so index 1 is the
@@ -763,7 +763,7 @@ namespace MegaTron
                                            // 5 the owning PID; only TCP rows carry a PID in that
                                            // column, which is why UDP rows are matched but never
                                            // parsed further. A listening row has no remote port.
-                                           int tempPid = Convert.ToInt32(rows[5]);
+                                           int tempPid = Convert.ToInt32(columns[5]);
 
                                             // controller PID has found
                                             if (pid == tempPid)
@@ -1136,11 +1136,11 @@ namespace MegaTron
 
         private IEnumerable<string> GetAllLogFiles(string path)
         {
-            List<string> vs = new List<string>();
-            vs.AddRange(Directory.GetFiles(path, "*.log"));
-		    vs.AddRange(Directory.GetFiles(path, "*.xl"));
+            List<string> files = new List<string>();
+            files.AddRange(Directory.GetFiles(path, "*.log"));
+		    files.AddRange(Directory.GetFiles(path, "*.xl"));
 
-            return vs;
+            return files;
         }
 
         private string GetTenantID() {
@@ -1245,11 +1245,11 @@ namespace MegaTron
                 {
                     host = hostPort[0];
 
-                    int port2;
+                    int parsedPort;
                     // A non-numeric port leaves the scheme default in place.
-                    if (hostPort.Length == 2 && Int32.TryParse(hostPort[1], out port2))
+                    if (hostPort.Length == 2 && Int32.TryParse(hostPort[1], out parsedPort))
                     {
-                        port = port2;
+                        port = parsedPort;
                     }
                 }
             }
@@ -1578,11 +1578,9 @@ namespace MegaTron
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == 0x004A) // WM_COPYDATA
+            if (m.Msg == WinApi.WM_COPYDATA)
             {
-                WinApi.COPYDATASTRUCT cds = new WinApi.COPYDATASTRUCT();
-                System.Type type = cds.GetType();
-                cds = (WinApi.COPYDATASTRUCT)m.GetLParam(type);
+                WinApi.COPYDATASTRUCT cds = (WinApi.COPYDATASTRUCT)m.GetLParam(typeof(WinApi.COPYDATASTRUCT));
                 LoadCustomUrl(cds.lpData);
             }
             else if (m.Msg == SingleInstance.WM_SHOWFIRSTINSTANCE)
